@@ -26,7 +26,8 @@ trap stop EXIT
 trap 'exit 130' INT TERM
 
 as_pg "$pgbin/pg_ctl" -D "$pgdata" -l "$run/postgres.log" -w start \
-    -o "-p 5433 -k $run -c listen_addresses=127.0.0.1" >/dev/null
+    -o "-p 5433 -k $run -c listen_addresses=127.0.0.1" >/dev/null ||
+    { trap - EXIT; exit 1; }  # not started here (another run's, say): not ours to stop
 psql=(env PGOPTIONS="-c client_min_messages=warning" psql -q -h 127.0.0.1 -p 5433 -U postgres -v ON_ERROR_STOP=1)
 [ "$("${psql[@]}" -tAc "SELECT 1 FROM pg_database WHERE datname = 'pathashree'")" = 1 ] ||
     "${psql[@]}" -c "CREATE DATABASE pathashree"

@@ -672,6 +672,7 @@ namespace ASP {
             this.linkLogout = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "linkLogout";
+            @__ctrl.CausesValidation = false;
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "color:rgb(234,209,58); font-weight:bolder");
             @__control26 = this.@__BuildControl__control26();
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));

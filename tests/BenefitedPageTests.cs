@@ -35,6 +35,10 @@ public class BenefitedPageTests
         Assert.Empty(browser.Options("ddlWard"));
         Assert.Empty(browser.Options("ddlRoad"));
         Assert.Equal("", browser.LoggedInUser());
+
+        // As under ASP.NET, the site's assemblies are not served.
+        using var http = new HttpClient();
+        Assert.Equal(System.Net.HttpStatusCode.NotFound, (await http.GetAsync(SiteBrowser.Site + "bin/sbm.dll")).StatusCode);
     }
 
     [Fact]
@@ -138,6 +142,8 @@ public class BenefitedPageTests
         await browser.Post("default.aspx", new() { ["UserName"] = "Ward Clerk" });
         Assert.EndsWith(SiteBrowser.PagePath, browser.Address!.AbsolutePath);
         Assert.Equal("Ward Clerk", browser.LoggedInUser());
+        // The browser runs the link's href: a plain postback, which the figures' validators don't stop.
+        Assert.Contains("<a id=\"linkLogout\" href=\"javascript:__doPostBack(&#39;linkLogout&#39;,&#39;&#39;)\"", browser.Html);
 
         await browser.PostBack("linkLogout");
         Assert.EndsWith("/default.aspx", browser.Address!.AbsolutePath);

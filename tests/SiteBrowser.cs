@@ -14,7 +14,8 @@ public sealed class SiteBrowser : IDisposable
 
     private readonly HttpClient client = new(new HttpClientHandler { CookieContainer = new CookieContainer() })
     {
-        BaseAddress = new Uri(Site)
+        BaseAddress = new Uri(Site),
+        DefaultRequestHeaders = { { "User-Agent", "Mozilla/5.0" } }  // a browser's: the page renders its client script
     };
 
     public string Html { get; private set; } = "";
