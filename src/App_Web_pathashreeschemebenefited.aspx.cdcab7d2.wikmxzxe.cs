@@ -535,14 +535,14 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.HtmlControls.HtmlGenericControl @__BuildControlSpan1() {
             System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
-            System.Web.UI.LiteralControl @__control20;
+            System.Web.UI.LiteralControl @__control21;
             @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("span");
             this.Span1 = @__ctrl;
             @__ctrl.ID = "Span1";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "color:White");
-            @__control20 = this.@__BuildControl__control21();
+            @__control21 = this.@__BuildControl__control21();
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
-            @__parser.AddParsedSubObject(@__control20);
+            @__parser.AddParsedSubObject(@__control21);
             object[] __parameters = new object[5];
             __parameters[0] = @__ctrl;
             __parameters[2] = 4787;
@@ -599,7 +599,7 @@ namespace ASP {
         private System.Web.UI.HtmlControls.HtmlGenericControl @__BuildControlSpan2() {
             System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
             System.Web.UI.LiteralControl @__control23;
-            System.Web.UI.WebControls.Label @__control24;
+            System.Web.UI.WebControls.Label @__lblUser;
             @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("span");
             this.Span2 = @__ctrl;
             @__ctrl.ID = "Span2";
@@ -607,8 +607,8 @@ namespace ASP {
             @__control23 = this.@__BuildControl__control23();
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__control23);
-            @__control24 = this.@__BuildControllblUser();
-            @__parser.AddParsedSubObject(@__control24);
+            @__lblUser = this.@__BuildControllblUser();
+            @__parser.AddParsedSubObject(@__lblUser);
             object[] __parameters = new object[5];
             __parameters[0] = @__ctrl;
             __parameters[2] = 4899;
@@ -1165,9 +1165,9 @@ namespace ASP {
         private System.Web.UI.HtmlControls.HtmlGenericControl @__BuildControlLi4() {
             System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
             System.Web.UI.LiteralControl @__control42;
-            System.Web.UI.HtmlControls.HtmlAnchor @__control8;
+            System.Web.UI.HtmlControls.HtmlAnchor @__A1200;
             System.Web.UI.LiteralControl @__control44;
-            System.Web.UI.HtmlControls.HtmlAnchor @__control10;
+            System.Web.UI.HtmlControls.HtmlAnchor @__A2002;
             System.Web.UI.LiteralControl @__control46;
             @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("li");
             this.Li4 = @__ctrl;
@@ -1176,12 +1176,12 @@ namespace ASP {
             @__control42 = this.@__BuildControl__control42();
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__control42);
-            @__control8 = this.@__BuildControlA1200();
-            @__parser.AddParsedSubObject(@__control8);
+            @__A1200 = this.@__BuildControlA1200();
+            @__parser.AddParsedSubObject(@__A1200);
             @__control44 = this.@__BuildControl__control44();
             @__parser.AddParsedSubObject(@__control44);
-            @__control10 = this.@__BuildControlA2002();
-            @__parser.AddParsedSubObject(@__control10);
+            @__A2002 = this.@__BuildControlA2002();
+            @__parser.AddParsedSubObject(@__A2002);
             @__control46 = this.@__BuildControl__control46();
             @__parser.AddParsedSubObject(@__control46);
             object[] __parameters = new object[5];
@@ -1244,7 +1244,7 @@ namespace ASP {
                     "td style=\"text-align: left;\">\r\n                                                    <" +
                     "b>ULB : </b> </td><td style=\"text-align: left;\">\r\n                                  " +
                     "                      ");
-            __ctrl.TemplateControl = this;
+            @__ctrl.TemplateControl = this;
             object[] __parameters = new object[5];
             __parameters[0] = @__ctrl;
             __parameters[2] = 35034;
@@ -1287,7 +1287,7 @@ namespace ASP {
                     "t-align: left;\">\r\n                                                    <b>Ward No." +
                     " : </b> </td><td style=\"text-align: left;\">\r\n                                    " +
                     "                    ");
-            __ctrl.TemplateControl = this;
+            @__ctrl.TemplateControl = this;
             object[] __parameters = new object[5];
             __parameters[0] = @__ctrl;
             __parameters[2] = 36619;
@@ -1339,7 +1339,7 @@ namespace ASP {
                     "                                                  <b>Road/Work/Scheme : </b> </td>" +
                     "<td style=\"text-align: left;\">\r\n                                                   " +
                     "     ");
-            __ctrl.TemplateControl = this;
+            @__ctrl.TemplateControl = this;
             object[] __parameters = new object[5];
             __parameters[0] = @__ctrl;
             __parameters[2] = 37387;
@@ -1394,7 +1394,7 @@ namespace ASP {
                     "    <td style=\"text-align: left; width:600px;\">\r\n                                 " +
                     "                   <b>Agency Name : </b> </td><td align=\"left\">\r\n                   " +
                     "                                     ");
-            __ctrl.TemplateControl = this;
+            @__ctrl.TemplateControl = this;
             object[] __parameters = new object[5];
             __parameters[0] = @__ctrl;
             __parameters[2] = 38936;
@@ -1435,7 +1435,7 @@ namespace ASP {
                     "600px;\">\r\n                                                    <b>Executable Road " +
                     "Length (in KM): </b> </td><td align=\"left\">\r\n                                   " +
                     "                     ");
-            __ctrl.TemplateControl = this;
+            @__ctrl.TemplateControl = this;
             object[] __parameters = new object[5];
             __parameters[0] = @__ctrl;
             __parameters[2] = 40448;
@@ -1484,7 +1484,7 @@ namespace ASP {
                     "    <td style=\"text-align: left;\">\r\n                                              " +
                     "      <b>Household Benefited</b> </td><td align=\"left\">\r\n                             " +
                     "                          ");
-            __ctrl.TemplateControl = this;
+            @__ctrl.TemplateControl = this;
             object[] __parameters = new object[5];
             __parameters[0] = @__ctrl;
             __parameters[2] = 41033;
@@ -1520,7 +1520,7 @@ namespace ASP {
         private System.Web.UI.LiteralControl @__BuildControl__control56() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                       ");
-            __ctrl.TemplateControl = this;
+            @__ctrl.TemplateControl = this;
             object[] __parameters = new object[5];
             __parameters[0] = @__ctrl;
             __parameters[2] = 42342;
@@ -1561,7 +1561,7 @@ namespace ASP {
                     " style=\"text-align: left;\">\r\n                                                    <" +
                     "b>Population Benefited</b> </td><td align=\"left\">\r\n                                 " +
                     "                      ");
-            __ctrl.TemplateControl = this;
+            @__ctrl.TemplateControl = this;
             object[] __parameters = new object[5];
             __parameters[0] = @__ctrl;
             __parameters[2] = 42627;
@@ -1597,7 +1597,7 @@ namespace ASP {
         private System.Web.UI.LiteralControl @__BuildControl__control58() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                       ");
-            __ctrl.TemplateControl = this;
+            @__ctrl.TemplateControl = this;
             object[] __parameters = new object[5];
             __parameters[0] = @__ctrl;
             __parameters[2] = 43156;
@@ -1648,7 +1648,7 @@ namespace ASP {
                     "td style=\"text-align: left;\">\r\n                                                    <" +
                     "b>Para Benefited</b> </td><td align=\"left\">\r\n                                      " +
                     "                  ");
-            __ctrl.TemplateControl = this;
+            @__ctrl.TemplateControl = this;
             object[] __parameters = new object[5];
             __parameters[0] = @__ctrl;
             __parameters[2] = 43442;
@@ -1684,7 +1684,7 @@ namespace ASP {
         private System.Web.UI.LiteralControl @__BuildControl__control60() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                                                       ");
-            __ctrl.TemplateControl = this;
+            @__ctrl.TemplateControl = this;
             object[] __parameters = new object[5];
             __parameters[0] = @__ctrl;
             __parameters[2] = 44834;
@@ -1748,7 +1748,7 @@ namespace ASP {
                     "        \r\n\r\n                                            <div>\r\n                 " +
                     "           <br /><br />\r\n                            \r\n                             " +
                     "         \r\n                        </div>\r\n                                    ");
-            __ctrl.TemplateControl = this;
+            @__ctrl.TemplateControl = this;
             object[] __parameters = new object[5];
             __parameters[0] = @__ctrl;
             __parameters[2] = 45121;
@@ -1761,73 +1761,73 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control49(System.Web.UI.Control @__ctrl) {
             System.Web.UI.LiteralControl @__control50;
-            System.Web.UI.WebControls.DropDownList @__control3;
+            System.Web.UI.WebControls.DropDownList @__ddlULB;
             System.Web.UI.LiteralControl @__control51;
-            System.Web.UI.WebControls.DropDownList @__control7;
+            System.Web.UI.WebControls.DropDownList @__ddlWard;
             System.Web.UI.LiteralControl @__control52;
-            System.Web.UI.WebControls.DropDownList @__control11;
+            System.Web.UI.WebControls.DropDownList @__ddlRoad;
             System.Web.UI.LiteralControl @__control53;
-            System.Web.UI.WebControls.TextBox @__control13;
+            System.Web.UI.WebControls.TextBox @__txtagncy_nm;
             System.Web.UI.LiteralControl @__control54;
-            System.Web.UI.WebControls.TextBox @__control15;
+            System.Web.UI.WebControls.TextBox @__txtexecrdlngth;
             System.Web.UI.LiteralControl @__control55;
-            System.Web.UI.WebControls.TextBox @__control17;
+            System.Web.UI.WebControls.TextBox @__txtHHbenefited;
             System.Web.UI.LiteralControl @__control56;
-            System.Web.UI.WebControls.CompareValidator @__control18;
+            System.Web.UI.WebControls.CompareValidator @__CompareValidator1;
             System.Web.UI.LiteralControl @__control57;
-            System.Web.UI.WebControls.TextBox @__control20;
+            System.Web.UI.WebControls.TextBox @__txtPopbenefited;
             System.Web.UI.LiteralControl @__control58;
-            System.Web.UI.WebControls.CompareValidator @__control22;
+            System.Web.UI.WebControls.CompareValidator @__CompareValidator3;
             System.Web.UI.LiteralControl @__control59;
-            System.Web.UI.WebControls.TextBox @__control24;
+            System.Web.UI.WebControls.TextBox @__txtAreabenefited;
             System.Web.UI.LiteralControl @__control60;
-            System.Web.UI.WebControls.CompareValidator @__control26;
+            System.Web.UI.WebControls.CompareValidator @__CompareValidator2;
             System.Web.UI.LiteralControl @__control61;
             @__control50 = this.@__BuildControl__control50();
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__control50);
-            @__control3 = this.@__BuildControlddlULB();
-            @__parser.AddParsedSubObject(@__control3);
+            @__ddlULB = this.@__BuildControlddlULB();
+            @__parser.AddParsedSubObject(@__ddlULB);
             @__control51 = this.@__BuildControl__control51();
             @__parser.AddParsedSubObject(@__control51);
-            @__control7 = this.@__BuildControlddlWard();
-            @__parser.AddParsedSubObject(@__control7);
+            @__ddlWard = this.@__BuildControlddlWard();
+            @__parser.AddParsedSubObject(@__ddlWard);
             @__control52 = this.@__BuildControl__control52();
             @__parser.AddParsedSubObject(@__control52);
-            @__control11 = this.@__BuildControlddlRoad();
-            @__parser.AddParsedSubObject(@__control11);
+            @__ddlRoad = this.@__BuildControlddlRoad();
+            @__parser.AddParsedSubObject(@__ddlRoad);
             @__control53 = this.@__BuildControl__control53();
             @__parser.AddParsedSubObject(@__control53);
-            @__control13 = this.@__BuildControltxtagncy_nm();
-            @__parser.AddParsedSubObject(@__control13);
+            @__txtagncy_nm = this.@__BuildControltxtagncy_nm();
+            @__parser.AddParsedSubObject(@__txtagncy_nm);
             @__control54 = this.@__BuildControl__control54();
             @__parser.AddParsedSubObject(@__control54);
-            @__control15 = this.@__BuildControltxtexecrdlngth();
-            @__parser.AddParsedSubObject(@__control15);
+            @__txtexecrdlngth = this.@__BuildControltxtexecrdlngth();
+            @__parser.AddParsedSubObject(@__txtexecrdlngth);
             @__control55 = this.@__BuildControl__control55();
             @__parser.AddParsedSubObject(@__control55);
-            @__control17 = this.@__BuildControltxtHHbenefited();
-            @__parser.AddParsedSubObject(@__control17);
+            @__txtHHbenefited = this.@__BuildControltxtHHbenefited();
+            @__parser.AddParsedSubObject(@__txtHHbenefited);
             @__control56 = this.@__BuildControl__control56();
             @__parser.AddParsedSubObject(@__control56);
-            @__control18 = this.@__BuildControlCompareValidator1();
-            @__parser.AddParsedSubObject(@__control18);
+            @__CompareValidator1 = this.@__BuildControlCompareValidator1();
+            @__parser.AddParsedSubObject(@__CompareValidator1);
             @__control57 = this.@__BuildControl__control57();
             @__parser.AddParsedSubObject(@__control57);
-            @__control20 = this.@__BuildControltxtPopbenefited();
-            @__parser.AddParsedSubObject(@__control20);
+            @__txtPopbenefited = this.@__BuildControltxtPopbenefited();
+            @__parser.AddParsedSubObject(@__txtPopbenefited);
             @__control58 = this.@__BuildControl__control58();
             @__parser.AddParsedSubObject(@__control58);
-            @__control22 = this.@__BuildControlCompareValidator3();
-            @__parser.AddParsedSubObject(@__control22);
+            @__CompareValidator3 = this.@__BuildControlCompareValidator3();
+            @__parser.AddParsedSubObject(@__CompareValidator3);
             @__control59 = this.@__BuildControl__control59();
             @__parser.AddParsedSubObject(@__control59);
-            @__control24 = this.@__BuildControltxtAreabenefited();
-            @__parser.AddParsedSubObject(@__control24);
+            @__txtAreabenefited = this.@__BuildControltxtAreabenefited();
+            @__parser.AddParsedSubObject(@__txtAreabenefited);
             @__control60 = this.@__BuildControl__control60();
             @__parser.AddParsedSubObject(@__control60);
-            @__control26 = this.@__BuildControlCompareValidator2();
-            @__parser.AddParsedSubObject(@__control26);
+            @__CompareValidator2 = this.@__BuildControlCompareValidator2();
+            @__parser.AddParsedSubObject(@__CompareValidator2);
             @__control61 = this.@__BuildControl__control61();
             @__parser.AddParsedSubObject(@__control61);
         }
@@ -1842,9 +1842,9 @@ namespace ASP {
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControl__control62(System.Web.UI.UpdatePanelTriggerCollection @__ctrl) {
-            System.Web.UI.PostBackTrigger @__control28;
-            @__control28 = this.@__BuildControl__control63();
-            @__ctrl.Add(@__control28);
+            System.Web.UI.PostBackTrigger @__control63;
+            @__control63 = this.@__BuildControl__control63();
+            @__ctrl.Add(@__control63);
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -2067,44 +2067,44 @@ namespace ASP {
         private System.Web.UI.HtmlControls.HtmlForm @__BuildControlform1() {
             System.Web.UI.HtmlControls.HtmlForm @__ctrl;
             System.Web.UI.LiteralControl @__control19;
-            System.Web.UI.ScriptManager @__control1;
+            System.Web.UI.ScriptManager @__ScriptManager_1;
             System.Web.UI.LiteralControl @__control20;
-            System.Web.UI.HtmlControls.HtmlGenericControl @__control5;
+            System.Web.UI.HtmlControls.HtmlGenericControl @__Span1;
             System.Web.UI.LiteralControl @__control22;
-            System.Web.UI.HtmlControls.HtmlGenericControl @__control8;
+            System.Web.UI.HtmlControls.HtmlGenericControl @__Span2;
             System.Web.UI.LiteralControl @__control24;
             System.Web.UI.LiteralControl @__control25;
-            System.Web.UI.WebControls.LinkButton @__control10;
+            System.Web.UI.WebControls.LinkButton @__linkLogout;
             System.Web.UI.LiteralControl @__control27;
             System.Web.UI.LiteralControl @__control28;
-            System.Web.UI.HtmlControls.HtmlAnchor @__control12;
+            System.Web.UI.HtmlControls.HtmlAnchor @__A17;
             System.Web.UI.LiteralControl @__control30;
-            System.Web.UI.HtmlControls.HtmlAnchor @__control14;
+            System.Web.UI.HtmlControls.HtmlAnchor @__A38;
             System.Web.UI.LiteralControl @__control32;
-            System.Web.UI.HtmlControls.HtmlAnchor @__control16;
+            System.Web.UI.HtmlControls.HtmlAnchor @__A39;
             System.Web.UI.LiteralControl @__control34;
-            System.Web.UI.HtmlControls.HtmlAnchor @__control18;
+            System.Web.UI.HtmlControls.HtmlAnchor @__A48;
             System.Web.UI.LiteralControl @__control36;
             System.Web.UI.LiteralControl @__control37;
             System.Web.UI.LiteralControl @__control38;
-            System.Web.UI.HtmlControls.HtmlGenericControl @__control2;
+            System.Web.UI.HtmlControls.HtmlGenericControl @__dd91;
             System.Web.UI.LiteralControl @__control40;
             System.Web.UI.LiteralControl @__control41;
-            System.Web.UI.HtmlControls.HtmlGenericControl @__control6;
+            System.Web.UI.HtmlControls.HtmlGenericControl @__Li4;
             System.Web.UI.LiteralControl @__control47;
             System.Web.UI.LiteralControl @__control48;
-            System.Web.UI.UpdatePanel @__control4;
+            System.Web.UI.UpdatePanel @__UpdatePanel4;
             System.Web.UI.LiteralControl @__control64;
-            System.Web.UI.HtmlControls.HtmlInputHidden @__control55;
+            System.Web.UI.HtmlControls.HtmlInputHidden @__Hidden1;
             System.Web.UI.LiteralControl @__control65;
-            System.Web.UI.HtmlControls.HtmlInputHidden @__control56;
+            System.Web.UI.HtmlControls.HtmlInputHidden @__Hidden2;
             System.Web.UI.LiteralControl @__control66;
-            System.Web.UI.HtmlControls.HtmlInputHidden @__control57;
+            System.Web.UI.HtmlControls.HtmlInputHidden @__Hidden3;
             System.Web.UI.LiteralControl @__control67;
-            System.Web.UI.HtmlControls.HtmlInputHidden @__control58;
+            System.Web.UI.HtmlControls.HtmlInputHidden @__Hidden4;
             System.Web.UI.LiteralControl @__control68;
             System.Web.UI.LiteralControl @__control69;
-            System.Web.UI.WebControls.Button @__control54;
+            System.Web.UI.WebControls.Button @__btnSave;
             System.Web.UI.LiteralControl @__control70;
             @__ctrl = new System.Web.UI.HtmlControls.HtmlForm();
             this.form1 = @__ctrl;
@@ -2112,82 +2112,82 @@ namespace ASP {
             @__control19 = this.@__BuildControl__control19();
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__control19);
-            @__control1 = this.@__BuildControlScriptManager_1();
-            @__parser.AddParsedSubObject(@__control1);
+            @__ScriptManager_1 = this.@__BuildControlScriptManager_1();
+            @__parser.AddParsedSubObject(@__ScriptManager_1);
             @__control20 = this.@__BuildControl__control20();
             @__parser.AddParsedSubObject(@__control20);
-            @__control5 = this.@__BuildControlSpan1();
-            @__parser.AddParsedSubObject(@__control5);
+            @__Span1 = this.@__BuildControlSpan1();
+            @__parser.AddParsedSubObject(@__Span1);
             @__control22 = this.@__BuildControl__control22();
             @__parser.AddParsedSubObject(@__control22);
-            @__control8 = this.@__BuildControlSpan2();
-            @__parser.AddParsedSubObject(@__control8);
+            @__Span2 = this.@__BuildControlSpan2();
+            @__parser.AddParsedSubObject(@__Span2);
             @__control24 = this.@__BuildControl__control24();
             @__parser.AddParsedSubObject(@__control24);
             @__control25 = this.@__BuildControl__control25();
             @__parser.AddParsedSubObject(@__control25);
-            @__control10 = this.@__BuildControllinkLogout();
-            @__parser.AddParsedSubObject(@__control10);
+            @__linkLogout = this.@__BuildControllinkLogout();
+            @__parser.AddParsedSubObject(@__linkLogout);
             @__control27 = this.@__BuildControl__control27();
             @__parser.AddParsedSubObject(@__control27);
             @__control28 = this.@__BuildControl__control28();
             @__parser.AddParsedSubObject(@__control28);
-            @__control12 = this.@__BuildControlA17();
-            @__parser.AddParsedSubObject(@__control12);
+            @__A17 = this.@__BuildControlA17();
+            @__parser.AddParsedSubObject(@__A17);
             @__control30 = this.@__BuildControl__control30();
             @__parser.AddParsedSubObject(@__control30);
-            @__control14 = this.@__BuildControlA38();
-            @__parser.AddParsedSubObject(@__control14);
+            @__A38 = this.@__BuildControlA38();
+            @__parser.AddParsedSubObject(@__A38);
             @__control32 = this.@__BuildControl__control32();
             @__parser.AddParsedSubObject(@__control32);
-            @__control16 = this.@__BuildControlA39();
-            @__parser.AddParsedSubObject(@__control16);
+            @__A39 = this.@__BuildControlA39();
+            @__parser.AddParsedSubObject(@__A39);
             @__control34 = this.@__BuildControl__control34();
             @__parser.AddParsedSubObject(@__control34);
-            @__control18 = this.@__BuildControlA48();
-            @__parser.AddParsedSubObject(@__control18);
+            @__A48 = this.@__BuildControlA48();
+            @__parser.AddParsedSubObject(@__A48);
             @__control36 = this.@__BuildControl__control36();
             @__parser.AddParsedSubObject(@__control36);
             @__control37 = this.@__BuildControl__control37();
             @__parser.AddParsedSubObject(@__control37);
             @__control38 = this.@__BuildControl__control38();
             @__parser.AddParsedSubObject(@__control38);
-            @__control2 = this.@__BuildControldd91();
-            @__parser.AddParsedSubObject(@__control2);
+            @__dd91 = this.@__BuildControldd91();
+            @__parser.AddParsedSubObject(@__dd91);
             @__control40 = this.@__BuildControl__control40();
             @__parser.AddParsedSubObject(@__control40);
             @__control41 = this.@__BuildControl__control41();
             @__parser.AddParsedSubObject(@__control41);
-            @__control6 = this.@__BuildControlLi4();
-            @__parser.AddParsedSubObject(@__control6);
+            @__Li4 = this.@__BuildControlLi4();
+            @__parser.AddParsedSubObject(@__Li4);
             @__control47 = this.@__BuildControl__control47();
             @__parser.AddParsedSubObject(@__control47);
             @__control48 = this.@__BuildControl__control48();
             @__parser.AddParsedSubObject(@__control48);
-            @__control4 = this.@__BuildControlUpdatePanel4();
-            @__parser.AddParsedSubObject(@__control4);
+            @__UpdatePanel4 = this.@__BuildControlUpdatePanel4();
+            @__parser.AddParsedSubObject(@__UpdatePanel4);
             @__control64 = this.@__BuildControl__control64();
             @__parser.AddParsedSubObject(@__control64);
-            @__control55 = this.@__BuildControlHidden1();
-            @__parser.AddParsedSubObject(@__control55);
+            @__Hidden1 = this.@__BuildControlHidden1();
+            @__parser.AddParsedSubObject(@__Hidden1);
             @__control65 = this.@__BuildControl__control65();
             @__parser.AddParsedSubObject(@__control65);
-            @__control56 = this.@__BuildControlHidden2();
-            @__parser.AddParsedSubObject(@__control56);
+            @__Hidden2 = this.@__BuildControlHidden2();
+            @__parser.AddParsedSubObject(@__Hidden2);
             @__control66 = this.@__BuildControl__control66();
             @__parser.AddParsedSubObject(@__control66);
-            @__control57 = this.@__BuildControlHidden3();
-            @__parser.AddParsedSubObject(@__control57);
+            @__Hidden3 = this.@__BuildControlHidden3();
+            @__parser.AddParsedSubObject(@__Hidden3);
             @__control67 = this.@__BuildControl__control67();
             @__parser.AddParsedSubObject(@__control67);
-            @__control58 = this.@__BuildControlHidden4();
-            @__parser.AddParsedSubObject(@__control58);
+            @__Hidden4 = this.@__BuildControlHidden4();
+            @__parser.AddParsedSubObject(@__Hidden4);
             @__control68 = this.@__BuildControl__control68();
             @__parser.AddParsedSubObject(@__control68);
             @__control69 = this.@__BuildControl__control69();
             @__parser.AddParsedSubObject(@__control69);
-            @__control54 = this.@__BuildControlbtnSave();
-            @__parser.AddParsedSubObject(@__control54);
+            @__btnSave = this.@__BuildControlbtnSave();
+            @__parser.AddParsedSubObject(@__btnSave);
             @__control70 = this.@__BuildControl__control70();
             @__parser.AddParsedSubObject(@__control70);
             object[] __parameters = new object[5];
@@ -2216,21 +2216,21 @@ namespace ASP {
         private void @__BuildControlTree(pathashreeschemebenefited_aspx @__ctrl) {
             this.InitializeCulture();
             System.Web.UI.LiteralControl @__control2;
-            System.Web.UI.HtmlControls.HtmlHead @__control3;
-            System.Web.UI.LiteralControl @__control34;
-            System.Web.UI.HtmlControls.HtmlForm @__control35;
-            System.Web.UI.LiteralControl @__control36;
+            System.Web.UI.HtmlControls.HtmlHead @__Head1;
+            System.Web.UI.LiteralControl @__control18;
+            System.Web.UI.HtmlControls.HtmlForm @__form1;
+            System.Web.UI.LiteralControl @__control71;
             @__control2 = this.@__BuildControl__control2();
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(@__control2);
-            @__control3 = this.@__BuildControlHead1();
-            @__parser.AddParsedSubObject(@__control3);
-            @__control34 = this.@__BuildControl__control18();
-            @__parser.AddParsedSubObject(@__control34);
-            @__control35 = this.@__BuildControlform1();
-            @__parser.AddParsedSubObject(@__control35);
-            @__control36 = this.@__BuildControl__control71();
-            @__parser.AddParsedSubObject(@__control36);
+            @__Head1 = this.@__BuildControlHead1();
+            @__parser.AddParsedSubObject(@__Head1);
+            @__control18 = this.@__BuildControl__control18();
+            @__parser.AddParsedSubObject(@__control18);
+            @__form1 = this.@__BuildControlform1();
+            @__parser.AddParsedSubObject(@__form1);
+            @__control71 = this.@__BuildControl__control71();
+            @__parser.AddParsedSubObject(@__control71);
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
