@@ -102,7 +102,7 @@ public static class Database
 
     public static int InsertRoad(string ulb, int ward, string road, string agency, decimal length, int? households = null)
     {
-        using var cmd = Command("INSERT INTO pathashree_road (ulb_name, ward_no, road_name, agency_name, exec_road_length, hh_benefited) " +
+        using var cmd = Source.CreateCommand("INSERT INTO pathashree_road (ulb_name, ward_no, road_name, agency_name, exec_road_length, hh_benefited) " +
             "VALUES (@ulb, @ward, @road, @agency, @length, @hh) RETURNING id");
         cmd.Parameters.AddWithValue("ulb", ulb);
         cmd.Parameters.AddWithValue("ward", ward);
@@ -115,7 +115,7 @@ public static class Database
 
     public static (int? Households, int? Population, int? Paras) Benefited(int id)
     {
-        using var cmd = Command("SELECT hh_benefited, pop_benefited, para_benefited FROM pathashree_road WHERE id = @id");
+        using var cmd = Source.CreateCommand("SELECT hh_benefited, pop_benefited, para_benefited FROM pathashree_road WHERE id = @id");
         cmd.Parameters.AddWithValue("id", id);
         using var reader = cmd.ExecuteReader();
         Assert.True(reader.Read());
@@ -124,8 +124,6 @@ public static class Database
     }
 
     public static string NewUlb() => "ULB " + Guid.NewGuid().ToString("N")[..10];
-
-    private static NpgsqlCommand Command(string sql) => Source.CreateCommand(sql);
 
     private static string ReadConnectionString()
     {
